@@ -48,11 +48,12 @@ namespace Information
 			{ 
 				Single num=0f;
 				Int32 i=0;
-				// Sorts the stored array in place, so callers sharing it see it reordered;
+				// Sorts a copy, so the caller's array keeps its order;
 				// negative values sort before zero and can be returned.
-				Array.Sort(this._data);
+				Single[] data=(Single[])this._data.Clone();
+				Array.Sort(data);
 				do{
-					num=this._data[i];
+					num=data[i];
 					i++;
 				}while(i<this._data.Length && num==0f);
 				return(num);
