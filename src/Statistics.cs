@@ -52,10 +52,11 @@ namespace Information
 				// negative values sort before zero and can be returned.
 				Single[] data=(Single[])this._data.Clone();
 				Array.Sort(data);
-				do{
+				while(i<this._data.Length && num==0f)
+				{
 					num=data[i];
 					i++;
-				}while(i<this._data.Length && num==0f);
+				}
 				return(num);
 			}
 		}

@@ -31,6 +31,7 @@ namespace Information
 		public void AllZeroMinimumIsZero()
 		{
 			Assert.Equal(0f,new Statistics(new Single[]{0f,0f}).MinimumNonZero);
+			Assert.Equal(0f,new Statistics(new Single[0]).MinimumNonZero);
 		}
 	}
 }
