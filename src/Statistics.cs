@@ -30,14 +30,14 @@ namespace Information
 		{
 			get
 			{
-				Single num=0f;
+				Single sum=0f;
 				for(Int32 i=0;i<this._data.Length;i++)
 				{
-					num=num+this._data[i];
+					sum=sum+this._data[i];
 				}
 				
 				// An empty array gives 0/0, which is NaN for Single.
-				return(num/this._data.Length);
+				return(sum/this._data.Length);
 			}
 		}
 		#endregion
@@ -46,18 +46,18 @@ namespace Information
 		{
 			get
 			{ 
-				Single num=0f;
+				Single minimum=0f;
 				Int32 i=0;
 				// Sorts a copy, so the caller's array keeps its order;
 				// negative values sort before zero and can be returned.
 				Single[] data=(Single[])this._data.Clone();
 				Array.Sort(data);
-				while(i<this._data.Length && num==0f)
+				while(i<this._data.Length && minimum==0f)
 				{
-					num=data[i];
+					minimum=data[i];
 					i++;
 				}
-				return(num);
+				return(minimum);
 			}
 		}
 		
